@@ -123,6 +123,7 @@ namespace TextTeacherMobile
             // menuItem2
             // 
             this.menuItem2.Text = "Submit";
+            this.menuItem2.Click += new System.EventHandler(this.btnSubmit_Click);
             // 
             // menuItem3
             // 
