@@ -371,8 +371,7 @@ namespace TextTeacherMobile
 		string correctKey = "REGISTRATION_KEY_PLACEHOLDER";
 		bool trialStart = false;  // remember if trial start app
 		/// <summary>
-		/// The expected line number, counting from 1 to 10. It is not reset when a new level is
-		/// picked, so switching mid-level keeps the old position.
+		/// The expected line number, counting from 1 to 10. Every level pick resets it to 1.
 		/// </summary>
 		int counter   = 1;
 
@@ -545,6 +544,7 @@ namespace TextTeacherMobile
 			// The timer starts when the level is chosen, not at the first keystroke, so reading
 			// time counts toward the speed.
 			startTimer = clock.GetTime();			
+			counter = 1;
 			LetterGroup seq = new LetterGroup();
 			seq.sequence[0] = "asdf jkl lkj fdsa";
 			seq.sequence[1] = "dad sad lad fad";
@@ -681,8 +681,10 @@ namespace TextTeacherMobile
 			_sequence[7] = custom.sequence[7];
 			_sequence[8] = custom.sequence[8];
 			_sequence[9] = custom.sequence[9];
-			// Set after loading, so a failed read leaves the previous level's start time alone.
+			// Set after loading, so a failed read leaves the previous level's start time and line
+			// alone.
 			startTimer = clock.GetTime();			
+			counter = 1;
 			
 			lblEnter.Text = _sequence[0];
 			txtBoxEnter.Focus();
@@ -696,6 +698,7 @@ namespace TextTeacherMobile
 		private void menuItem4_Click(object sender, System.EventArgs e)
 		{
 			startTimer = clock.GetTime();			
+			counter = 1;
 			LetterGroup seq = new LetterGroup();
 			seq.sequence[0] = "Ethhte ethhte ethhte";
 			seq.sequence[1] = "Tet met the hat their";
@@ -724,6 +727,7 @@ namespace TextTeacherMobile
 		private void menuItem5_Click(object sender, System.EventArgs e)
 		{
 			startTimer = clock.GetTime();			
+			counter = 1;
 			LetterGroup seq = new LetterGroup();
 			seq.sequence[0] = "Inggin inggin inggin";
 			seq.sequence[1] = "Ginger gin bin nine";
@@ -752,6 +756,7 @@ namespace TextTeacherMobile
 		private void menuItem6_Click(object sender, System.EventArgs e)
 		{
 			startTimer = clock.GetTime();			
+			counter = 1;
 			LetterGroup seq = new LetterGroup();
 			seq.sequence[0] = "OrPPor OrPPor OrP";
 			seq.sequence[1] = "Hop Not roar Jot";
@@ -780,6 +785,7 @@ namespace TextTeacherMobile
 		private void menuItem7_Click(object sender, System.EventArgs e)
 		{
 			startTimer = clock.GetTime();			
+			counter = 1;
 			LetterGroup seq = new LetterGroup();
 			seq.sequence[0] = "Uw..uw uw..uw";
 			seq.sequence[1] = "Put were.  Was put.";
@@ -808,6 +814,7 @@ namespace TextTeacherMobile
 		private void menuItem8_Click(object sender, System.EventArgs e)
 		{
 			startTimer = clock.GetTime();			
+			counter = 1;
 			LetterGroup seq = new LetterGroup();
 			seq.sequence[0] = "Prssrp prssrp prs";
 			seq.sequence[1] = "Parse Stair Rap Tap";
@@ -836,6 +843,7 @@ namespace TextTeacherMobile
 		private void menuItem9_Click(object sender, System.EventArgs e)
 		{
 			startTimer = clock.GetTime();			
+			counter = 1;
 			LetterGroup seq = new LetterGroup();
 			seq.sequence[0] = "Mbccbm mbccbm mbcc";
 			seq.sequence[1] = "Because back burn.";
@@ -864,6 +872,7 @@ namespace TextTeacherMobile
 		private void menuItem10_Click(object sender, System.EventArgs e)
 		{
 			startTimer = clock.GetTime();			
+			counter = 1;
 			LetterGroup seq = new LetterGroup();
 			seq.sequence[0] = "Yqxxqy yqxxqy yqx";
 			seq.sequence[1] = "You are a quite.";
@@ -892,6 +901,7 @@ namespace TextTeacherMobile
 		private void menuItem11_Click(object sender, System.EventArgs e)
 		{
 			startTimer = clock.GetTime();			
+			counter = 1;
 			LetterGroup seq = new LetterGroup();
 			seq.sequence[0] = "Uzu uzu uzu uzu";
 			seq.sequence[1] = "Us fuzz buzz use up";
@@ -920,6 +930,7 @@ namespace TextTeacherMobile
 		private void menuItem12_Click(object sender, System.EventArgs e)
 		{
 			startTimer = clock.GetTime();			
+			counter = 1;
 			LetterGroup seq = new LetterGroup();
 			seq.sequence[0] = "Qwert yuiop asdfg";
 			seq.sequence[1] = "Hjkl zxcv bnm gjly";
