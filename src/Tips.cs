@@ -12,11 +12,6 @@ namespace TextTeacherMobile
 	{
         private System.Windows.Forms.Label lblTips;
 
-		/// <summary>
-		/// Required designer variable.
-		/// </summary>
-		private System.ComponentModel.IContainer components = null;
-
 		public Tips()
 		{
 			//
@@ -26,20 +21,6 @@ namespace TextTeacherMobile
 			InitializeComponent();
 		}
 
-		/// <summary>
-		/// Clean up any resources being used.
-		/// </summary>
-		protected override void Dispose( bool disposing )
-		{
-			if( disposing )
-			{
-				if (components != null) 
-				{
-					components.Dispose();
-				}
-			}
-			base.Dispose( disposing );
-		}
         #region Windows Form Designer generated code
         /// <summary>
         /// Required method for Designer support - do not modify
