@@ -447,8 +447,9 @@ namespace TextTeacherMobile
 			if (txtBoxEnter.Text == _sequence[9] && counter == 10)
 			{
 				// Fires only when the tenth line matches while counter is 10. The GetTime
-				// difference is treated as seconds, because the rate is scaled by 60 below.
-				totalTimer = clock.GetTime() - startTimer;
+				// difference is treated as seconds, because the rate is scaled by 60 below. A level
+				// that runs past midnight gets back the day's 86400 seconds that GetTime restarts.
+				totalTimer = (clock.GetTime() - startTimer + 86400) % 86400;
 				// Uses the convention of 4.5 characters per word. For example, 180 characters
 				// across the ten lines count as 40 words.
 				totalWords = ((_sequence[0].Length) + (_sequence[1].Length) + (_sequence[2].Length) + (_sequence[3].Length) + (_sequence[4].Length) + (_sequence[5].Length) + (_sequence[6].Length) + (_sequence[7].Length) + (_sequence[8].Length) + (_sequence[9].Length)) / 4.5;
@@ -466,8 +467,9 @@ namespace TextTeacherMobile
 				lblAveSpd.Text = roundAverage.ToString();
 				lblEnter.Text = "Done!!!";
 				// Resetting counter to 1 lets the same or a new level be typed again. _sequence is
-				// kept, so the first line of the last level matches again.
+				// kept, so the first line of the last level matches again, timed from here.
 				counter = 1;
+				startTimer = clock.GetTime();
 				// Clearing the box raises TextChanged, which calls validate() again with empty
 				// text.
 				txtBoxEnter.Text = "";
@@ -658,8 +660,8 @@ namespace TextTeacherMobile
 			custom.sequence[9] = (System.String) key.GetValue("Sequence10");
 						
 			key.Close();
-			// When all ten strings are empty, this only warns. The empty level is still loaded
-			// below, and an empty first line never triggers validate() on its own.
+			// When all ten strings are empty, this warns and keeps the current level, as the
+			// catch does.
 			if(custom.sequence[0].Length
 				+ custom.sequence[1].Length 
 				+ custom.sequence[2].Length 
@@ -670,7 +672,10 @@ namespace TextTeacherMobile
 				+ custom.sequence[7].Length 
 				+ custom.sequence[8].Length 
 				+ custom.sequence[9].Length > 0 != true)
+			{
 				MessageBox.Show("No custom level has been created!  Select 'Create Custom Level' under the 'Menu'.");
+				return;
+			}
 			_sequence[0] = custom.sequence[0];
 			_sequence[1] = custom.sequence[1];
 			_sequence[2] = custom.sequence[2];

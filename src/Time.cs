@@ -15,9 +15,11 @@ namespace TextTeacherMobile
         // Function to get the time
         public int GetTime()
         {
-            hour = DateTime.Now.Hour;
-            min = DateTime.Now.Minute;
-            sec = DateTime.Now.Second;
+            // One reading, so the three parts come from the same instant.
+            DateTime now = DateTime.Now;
+            hour = now.Hour;
+            min = now.Minute;
+            sec = now.Second;
 
             // Seconds since midnight, from 0 to 86399; for example, 13:05:07 gives 46800 + 300 + 7
             // = 47107.

@@ -182,27 +182,34 @@ public class Form1Tests
 	}
 
 	[Fact]
-	public void HomeRowTypedToDoneCountsLevelAndSpeeds()
+	public void HomeRowTypedToDoneCountsLevelAndSpeeds_TypedAgainIsTimedFromDone()
 	{
+		double words = HomeRow.Sum(l => l.Length) / 4.5;
 		using (Form1 form = new Form1())
 		{
 			MenuPick(form, "Select Level", "Home Row").PerformClick();
-			for (int i = 0; i < 9; i++)
+			for (int run = 1; run <= 2; run++)
 			{
-				Assert.Equal(HomeRow[i], Find<Label>(form, "lblEnter").Text);
-				Type(form, HomeRow[i]);
-			}
-			// The speed is per elapsed second: let one pass.
-			Thread.Sleep(1100);
-			Type(form, HomeRow[9]);
+				for (int i = 0; i < 9; i++)
+				{
+					Assert.Equal(run == 2 && i == 0 ? "Done!!!" : HomeRow[i], Find<Label>(form, "lblEnter").Text);
+					Type(form, HomeRow[i]);
+				}
+				// The speed is per elapsed second: let some pass.
+				Thread.Sleep(run == 1 ? 2100 : 1100);
+				Type(form, HomeRow[9]);
 
-			Assert.Equal("Done!!!", Find<Label>(form, "lblEnter").Text);
-			Assert.Equal("1", Find<Label>(form, "lblLevels").Text);
-			foreach (string name in new[] { "lblSpeed", "lblAveSpd" })
-			{
-				double speed = double.Parse(Find<Label>(form, name).Text);
-				Assert.True(speed > 0 && !double.IsInfinity(speed), name + ": " + speed);
+				Assert.Equal("Done!!!", Find<Label>(form, "lblEnter").Text);
+				Assert.Equal(run.ToString(), Find<Label>(form, "lblLevels").Text);
+				foreach (string name in new[] { "lblSpeed", "lblAveSpd" })
+				{
+					double speed = double.Parse(Find<Label>(form, name).Text);
+					Assert.True(speed > 0 && !double.IsInfinity(speed), name + ": " + speed);
+				}
 			}
+			// The second run took one or two seconds, not the three and more since the level was picked.
+			double seconds = words * 60 / double.Parse(Find<Label>(form, "lblSpeed").Text);
+			Assert.True(seconds < 2.5, "seconds: " + seconds);
 		}
 	}
 
