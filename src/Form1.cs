@@ -53,9 +53,9 @@ namespace TextTeacherMobile
 		private int levels;
 		private double totalSeconds;
 		/// <summary>
-		/// Despite its name, this accumulates totalWords, not characters.
+		/// Accumulates totalWords of every completed level, as totalSeconds does their time.
 		/// </summary>
-		private double totalCharacters;
+		private double totalWordsAllLevels;
 		private double averageWordsPerMinute;
 		private double roundAverage;
 		private System.ComponentModel.IContainer components = null;
@@ -531,10 +531,10 @@ namespace TextTeacherMobile
 		private double speed() 
 		{
 			totalSeconds += totalTimer;
-			totalCharacters = totalWords + totalCharacters;
+			totalWordsAllLevels = totalWords + totalWordsAllLevels;
 			// totalSeconds is only zero before any level completes, and this runs only after one
 			// does.
-			averageWordsPerMinute = totalCharacters / (totalSeconds / 60);
+			averageWordsPerMinute = totalWordsAllLevels / (totalSeconds / 60);
 			return averageWordsPerMinute;
 		}
 		private void Form1_Load(object sender, System.EventArgs e)
