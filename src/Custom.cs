@@ -345,21 +345,8 @@ namespace TextTeacherMobile
         /// earlier value for that slot. The value names are the stored contract for these
         /// sequences, so renaming one leaves its old value unread.
         /// </summary>
-        private void btnSubmit_Click(object sender, System.EventArgs e)    //OK
+        private void btnSubmit_Click(object sender, System.EventArgs e)
         {
-            // Each box's text is read before the key is opened, so all ten values come from one
-            // moment of input.
-            string SEQ1type = txtBoxSeq1.Text;
-            string SEQ2type = txtBoxSeq2.Text;
-            string SEQ3type = txtBoxSeq3.Text;
-            string SEQ4type = txtBoxSeq4.Text;
-            string SEQ5type = txtBoxSeq5.Text;
-            string SEQ6type = txtBoxSeq6.Text;
-            string SEQ7type = txtBoxSeq7.Text;
-            string SEQ8type = txtBoxSeq8.Text;
-            string SEQ9type = txtBoxSeq9.Text;
-            string SEQ10type = txtBoxSeq10.Text;
-
             // Write these strings to the registry
             try 
             {
@@ -367,16 +354,16 @@ namespace TextTeacherMobile
                 RegistryKey writer = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Save\Custom");
 
                 // Now write the new sequence values
-                writer.SetValue("Sequence1", SEQ1type);
-                writer.SetValue("Sequence2", SEQ2type);
-                writer.SetValue("Sequence3", SEQ3type);
-                writer.SetValue("Sequence4", SEQ4type);
-                writer.SetValue("Sequence5", SEQ5type);
-                writer.SetValue("Sequence6", SEQ6type);
-                writer.SetValue("Sequence7", SEQ7type);
-                writer.SetValue("Sequence8", SEQ8type);
-                writer.SetValue("Sequence9", SEQ9type);
-                writer.SetValue("Sequence10", SEQ10type);
+                writer.SetValue("Sequence1", txtBoxSeq1.Text);
+                writer.SetValue("Sequence2", txtBoxSeq2.Text);
+                writer.SetValue("Sequence3", txtBoxSeq3.Text);
+                writer.SetValue("Sequence4", txtBoxSeq4.Text);
+                writer.SetValue("Sequence5", txtBoxSeq5.Text);
+                writer.SetValue("Sequence6", txtBoxSeq6.Text);
+                writer.SetValue("Sequence7", txtBoxSeq7.Text);
+                writer.SetValue("Sequence8", txtBoxSeq8.Text);
+                writer.SetValue("Sequence9", txtBoxSeq9.Text);
+                writer.SetValue("Sequence10", txtBoxSeq10.Text);
                 // Close runs only after all ten writes succeed; any earlier exception skips it.
                 writer.Close();
 
@@ -394,7 +381,7 @@ namespace TextTeacherMobile
         /// <summary>
         /// Cancel writes nothing; stored sequences keep their previous values.
         /// </summary>
-        private void btnCancel_Click(object sender, System.EventArgs e)    //OK
+        private void btnCancel_Click(object sender, System.EventArgs e)
         {
             Close();
         }
