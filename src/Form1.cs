@@ -671,7 +671,7 @@ namespace TextTeacherMobile
 				+ custom.sequence[6].Length 
 				+ custom.sequence[7].Length 
 				+ custom.sequence[8].Length 
-				+ custom.sequence[9].Length > 0 != true)
+				+ custom.sequence[9].Length == 0)
 			{
 				MessageBox.Show("No custom level has been created!  Select 'Create Custom Level' under the 'Menu'.");
 				return;
